@@ -22,6 +22,11 @@ namespace InsertObject
             }
         }
 
+        public override SmartContentEditor CreateEditor(ISmartContentEditorSite editorSite)
+        {
+            return new InsertObjectEditor();
+        }
+
         /// <summary>
         /// One line for each slot that holds a file, in slot order, joined by line breaks.
         /// </summary>

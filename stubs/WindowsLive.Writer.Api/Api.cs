@@ -64,5 +64,22 @@ namespace WindowsLive.Writer.Api
         }
 
         public abstract string GeneratePublishHtml(ISmartContent content, IPublishingContext publishingContext);
+
+        /// <summary>The sidebar control that edits a selected object.</summary>
+        public abstract SmartContentEditor CreateEditor(ISmartContentEditorSite editorSite);
+    }
+
+    public class SmartContentEditor : UserControl
+    {
+        public virtual ISmartContent SelectedContent { get; set; }
+
+        /// <summary>Tells the editor to regenerate the selected object's HTML.</summary>
+        public event EventHandler ContentEdited;
+
+        protected virtual void OnContentEdited()
+        {
+            if (ContentEdited != null)
+                ContentEdited(this, EventArgs.Empty);
+        }
     }
 }
