@@ -1,6 +1,7 @@
 // Stand-in for the blog editor that hosts the plug-in: the editor is not rebuilt. It creates the
 // plug-in class from InsertObject.dll, hands it a new object (an in-memory property store and a
-// folder of supporting files), and prints the HTML that the plug-in publishes for it.
+// folder of supporting files), and prints the HTML that the plug-in publishes for it, then shows
+// the plug-in's sidebar editor for the object and prints the HTML again after each edit.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -22,6 +23,16 @@ namespace WriterHost
             if (plugin.CreateContent(null, content) != DialogResult.OK)
                 return 1;
             Console.WriteLine(plugin.GeneratePublishHtml(content, null));
+
+            // The editor's sidebar for the inserted object; each edit republishes it.
+            SmartContentEditor editor = plugin.CreateEditor(null);
+            editor.SelectedContent = content;
+            editor.ContentEdited += delegate { Console.WriteLine(plugin.GeneratePublishHtml(content, null)); };
+            editor.Dock = DockStyle.Fill;
+            Form sidebar = new Form();
+            sidebar.Text = "Sidebar";
+            sidebar.Controls.Add(editor);
+            Application.Run(sidebar);
             return 0;
         }
 
