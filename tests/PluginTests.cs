@@ -8,7 +8,7 @@ using static InsertObject.Tests.DialogDriver;
 
 namespace InsertObject.Tests
 {
-    public class InsertTests
+    public class PluginTests
     {
         private const string ErrorCaption = "Big Fat Hairy Error";
         private readonly SmartContentSource m_plugin = Program.CreatePlugin(typeof(frmMain).Assembly);
@@ -32,24 +32,60 @@ namespace InsertObject.Tests
             return label + " <a href=\"" + new Uri(file).AbsoluteUri + "\"" + target + ">" + text + "</a>";
         }
 
+        private void FillTwoRowsAndInsert(Form f)
+        {
+            Type(f, "txbxLabel1", "Get it:");
+            Type(f, "txbxLinkText1", "one");
+            Type(f, "txbxFileName1", m_first);
+            Type(f, "txbxLabel2", "Or:");
+            Type(f, "txbxLinkText2", "two");
+            Type(f, "txbxFileName2", m_second);
+            ((CheckBox)Find(f, "chbxOpenLink2")).Checked = false;
+            Click(f, "btnAdd1");
+            Click(f, "btnInsert");
+        }
+
         [Fact]
         public void InsertPublishesALinkForEachFilledRow()
         {
-            Insert(f =>
-            {
-                Type(f, "txbxLabel1", "Get it:");
-                Type(f, "txbxLinkText1", "one");
-                Type(f, "txbxFileName1", m_first);
-                Type(f, "txbxLabel2", "Or:");
-                Type(f, "txbxLinkText2", "two");
-                Type(f, "txbxFileName2", m_second);
-                ((CheckBox)Find(f, "chbxOpenLink2")).Checked = false;
-                Click(f, "btnAdd1");
-                Click(f, "btnInsert");
-            });
+            Insert(FillTwoRowsAndInsert);
 
             Assert.Equal(DialogResult.OK, m_result);
             Assert.Equal(Link("Get it:", m_first, " target=\"_blank\"", "one") + "<br />" + Link("Or:", m_second, "", "two"), Html());
+        }
+
+        [Fact]
+        public void EditReopensTheSavedRowsAndRepublishesTheChanges()
+        {
+            Insert(FillTwoRowsAndInsert);
+            SmartContentEditor editor = m_plugin.CreateEditor(null);
+            editor.SelectedContent = m_content;
+            int edits = 0;
+            editor.ContentEdited += delegate { edits++; };
+            using (Form sidebar = new Form())
+            {
+                sidebar.Controls.Add(editor);
+                sidebar.Show();
+                Action edit = ((Button)editor.Controls["btnEdit"]).PerformClick;
+
+                Drive(edit, f =>
+                {
+                    Assert.Equal("two", Find(f, "txbxLinkText2").Text);
+                    Assert.True(Find(f, "txbxFileName2").Visible);
+                    Type(f, "txbxLinkText1", "first");
+                    Click(f, "btnInsert");
+                });
+                Assert.Equal(1, edits);
+                Assert.Equal(Link("Get it:", m_first, " target=\"_blank\"", "first") + "<br />" + Link("Or:", m_second, "", "two"), Html());
+
+                Drive(edit, f =>
+                {
+                    Click(f, "btnMinus2");
+                    Click(f, "btnInsert");
+                });
+                Assert.Equal(2, edits);
+                Assert.Equal(Link("Get it:", m_first, " target=\"_blank\"", "first"), Html());
+            }
         }
 
         [Fact]
