@@ -58,13 +58,11 @@ namespace InsertObject.Tests
         public void EditReopensTheSavedRowsAndRepublishesTheChanges()
         {
             Insert(FillTwoRowsAndInsert);
-            SmartContentEditor editor = m_plugin.CreateEditor(null);
-            editor.SelectedContent = m_content;
-            int edits = 0;
-            editor.ContentEdited += delegate { edits++; };
-            using (Form sidebar = new Form())
+            using (Form sidebar = Program.CreateSidebar(m_plugin, m_content))
             {
-                sidebar.Controls.Add(editor);
+                SmartContentEditor editor = (SmartContentEditor)sidebar.Controls[0];
+                int edits = 0;
+                editor.ContentEdited += delegate { edits++; };
                 sidebar.Show();
                 Action edit = ((Button)editor.Controls["btnEdit"]).PerformClick;
 

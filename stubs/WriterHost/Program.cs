@@ -23,8 +23,13 @@ namespace WriterHost
             if (plugin.CreateContent(null, content) != DialogResult.OK)
                 return 1;
             Console.WriteLine(plugin.GeneratePublishHtml(content, null));
+            Application.Run(CreateSidebar(plugin, content));
+            return 0;
+        }
 
-            // The editor's sidebar for the inserted object; each edit republishes it.
+        /// <summary>The editor's sidebar for an inserted object; each edit republishes it.</summary>
+        public static Form CreateSidebar(SmartContentSource plugin, ISmartContent content)
+        {
             SmartContentEditor editor = plugin.CreateEditor(null);
             editor.SelectedContent = content;
             editor.ContentEdited += delegate { Console.WriteLine(plugin.GeneratePublishHtml(content, null)); };
@@ -32,8 +37,7 @@ namespace WriterHost
             Form sidebar = new Form();
             sidebar.Text = "Sidebar";
             sidebar.Controls.Add(editor);
-            Application.Run(sidebar);
-            return 0;
+            return sidebar;
         }
 
         /// <summary>Creates the class that the editor lists on its Insert menu.</summary>
