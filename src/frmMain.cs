@@ -102,14 +102,8 @@ namespace InsertObject
                 MessageBox.Show("Sorry, " + filename + " does not exist", "Big Fat Hairy Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            // Row one is stored before rows two and three are checked, so a later rejection
-            // returns with row one already written to m_settings.
-            m_settings.Filename = filename;
-            m_settings.Label = txbxLabel1.Text;
-            m_settings.LinkText = txbxLinkText1.Text;
-            m_settings.NewWindow = chbxOpenLink1.Checked;
-            // Hidden rows are skipped entirely; their old settings stay as they are unless a minus
-            // button cleared them.
+            // Every open row is checked before anything is stored, so a rejected Insert followed by
+            // Cancel leaves m_settings as it was.
             if (m_secondfile)
             {
                 if (filename2 == String.Empty || txbxLinkText2.Text == String.Empty)
@@ -122,10 +116,6 @@ namespace InsertObject
                     MessageBox.Show("Sorry, " + filename2 + " does not exist", "Big Fat Hairy Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
-                m_settings.Filename2 = filename2;
-                m_settings.Label2 = txbxLabel2.Text;
-                m_settings.LinkText2 = txbxLinkText2.Text;
-                m_settings.NewWindow2 = chbxOpenLink2.Checked;
             }
             if (m_thirdfile)
             {
@@ -139,10 +129,38 @@ namespace InsertObject
                     MessageBox.Show("Sorry, " + filename3 + " does not exist", "Big Fat Hairy Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
+            }
+            m_settings.Filename = filename;
+            m_settings.Label = txbxLabel1.Text;
+            m_settings.LinkText = txbxLinkText1.Text;
+            m_settings.NewWindow = chbxOpenLink1.Checked;
+            // A row closed with its minus button is cleared here, on Insert, so Cancel keeps its saved
+            // values and a confirmed removal is not reopened by a later edit.
+            if (m_secondfile)
+            {
+                m_settings.Filename2 = filename2;
+                m_settings.Label2 = txbxLabel2.Text;
+                m_settings.LinkText2 = txbxLinkText2.Text;
+                m_settings.NewWindow2 = chbxOpenLink2.Checked;
+            }
+            else
+            {
+                m_settings.Filename2 = String.Empty;
+                m_settings.Label2 = String.Empty;
+                m_settings.LinkText2 = String.Empty;
+            }
+            if (m_thirdfile)
+            {
                 m_settings.Filename3 = filename3;
                 m_settings.Label3 = txbxLabel3.Text;
                 m_settings.LinkText3 = txbxLinkText3.Text;
                 m_settings.NewWindow3 = chbxOpenLink3.Checked;
+            }
+            else
+            {
+                m_settings.Filename3 = String.Empty;
+                m_settings.Label3 = String.Empty;
+                m_settings.LinkText3 = String.Empty;
             }
             m_settings.UseFTP = chbxFTP.Checked;
 			DialogResult = DialogResult.OK;
@@ -215,10 +233,6 @@ namespace InsertObject
                 txbxLabel2.Text = String.Empty;
                 txbxLinkText2.Text = String.Empty;
                 chbxOpenLink2.Checked = true;
-				// Clearing the saved values keeps a later edit from reopening this row.
-				m_settings.Filename2 = String.Empty;
-				m_settings.Label2 = String.Empty;
-				m_settings.LinkText2 = String.Empty;
             }
         }
 
@@ -240,9 +254,6 @@ namespace InsertObject
             txbxLabel3.Text = String.Empty;
             txbxLinkText3.Text = String.Empty;
             chbxOpenLink3.Checked = true;
-			m_settings.Filename3 = String.Empty;
-			m_settings.Label3 = String.Empty;
-			m_settings.LinkText3 = String.Empty;
         }
 
         private void btnBrowse2_Click(object sender, EventArgs e)

@@ -121,8 +121,8 @@ namespace InsertObject.Tests
                 closeError,
                 f =>
                 {
-                    // Row one passed and is stored; the empty row two is not.
-                    Assert.Equal(m_first, settings.Filename);
+                    // Row one passed, but nothing is stored while row two is refused.
+                    Assert.Equal("", settings.Filename);
                     Assert.Equal("", settings.Filename2);
                     Click(f, "btnCancel");
                 });
