@@ -181,29 +181,29 @@ namespace InsertObject
         /// Shows or hides row two. Its plus button is disabled while the row is open so it cannot
         /// be added twice, and m_secondfile decides whether the row is checked and saved on Insert.
         /// </summary>
-        private void DoFile2(bool x)
+        private void DoFile2(bool visible)
         {
-            txbxFileName2.Visible = x;
-            txbxLabel2.Visible = x;
-            txbxLinkText2.Visible = x;
-            btnAdd2.Visible = x;
-            btnMinus2.Visible = x;
-            btnBrowse2.Visible = x;
-            chbxOpenLink2.Visible = x;
-            btnAdd1.Enabled = !x;
-            m_secondfile = x;
+            txbxFileName2.Visible = visible;
+            txbxLabel2.Visible = visible;
+            txbxLinkText2.Visible = visible;
+            btnAdd2.Visible = visible;
+            btnMinus2.Visible = visible;
+            btnBrowse2.Visible = visible;
+            chbxOpenLink2.Visible = visible;
+            btnAdd1.Enabled = !visible;
+            m_secondfile = visible;
         }
-        private void DoFile3(bool x)
+        private void DoFile3(bool visible)
         {
-            txbxFileName3.Visible = x;
-            txbxLabel3.Visible = x;
-            txbxLinkText3.Visible = x;
-            btnAdd3.Visible = x;
-            btnMinus3.Visible = x;
-            btnBrowse3.Visible = x;
-            chbxOpenLink3.Visible = x;
-            btnAdd2.Enabled = !x;
-            m_thirdfile = x;
+            txbxFileName3.Visible = visible;
+            txbxLabel3.Visible = visible;
+            txbxLinkText3.Visible = visible;
+            btnAdd3.Visible = visible;
+            btnMinus3.Visible = visible;
+            btnBrowse3.Visible = visible;
+            chbxOpenLink3.Visible = visible;
+            btnAdd2.Enabled = !visible;
+            m_thirdfile = visible;
         }
 
         /// <summary>
