@@ -212,7 +212,7 @@ namespace InsertObject
         /// </summary>
         private void btnMinus2_Click(object sender, EventArgs e)
         {
-            if (m_thirdfile == true)
+            if (m_thirdfile)
             {
                 txbxFileName2.Text = txbxFileName3.Text;
                 txbxLabel2.Text = txbxLabel3.Text;
