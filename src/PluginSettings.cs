@@ -1,6 +1,4 @@
-using System.Text;
 using WindowsLive.Writer.Api;
-using System.Windows.Forms;
 
 namespace InsertObject
 {
