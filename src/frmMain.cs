@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using WindowsLive.Writer.Api;
 
 namespace InsertObject
 {
